@@ -11,7 +11,7 @@ namespace Validation
             {
                 Type type = Type.GetType(name, true).GetTypeInfo();
                 Type[] arguments = TypeInfoExtensions.GetGenericArguments(IntrospectionExtensions.GetTypeInfo(type));
-                Console.WriteLine(type.Name + ": " + string.Join(", ", (object[])arguments));
+                Console.WriteLine(type.Name + ": " + string.Join(", ", arguments));
             }
         }
     }
