@@ -12,7 +12,7 @@ namespace Validation
         /// Gets the type info.
         /// </summary>
         /// <param name="type">The type.</param>
-        /// <returns><type>type</type>.</returns>
+        /// <returns><paramref name="type"/>.</returns>
         /// <remarks>
         /// This method is used to bridge between the 4.0 and the 4.5 frameworks.
         /// With the .NET v4.5, all the reflection info that used to be included
